@@ -1,5 +1,3 @@
-using System.Reflection.Emit;
-
 using System.Windows;
 using System.Windows.Controls;
 
